@@ -206,9 +206,8 @@ namespace GeoStuff
             } 
       
             // The signs of dx and dy pick the quadrant of the bearing. If dx or dy is exactly 0,
-            // no branch matches and alphaAB keeps its previous value, which is 0 on a new
-            // instance.
-            if (dxab > 0 && dyab > 0)
+            // the first or the third branch places the axis direction at 0, 100, 200 or 300.
+            if (dxab >= 0 && dyab >= 0)
             {
                 alphaAB = alphaT;
             }
@@ -217,7 +216,7 @@ namespace GeoStuff
                 // Example: dx = −40, dy = 30 gives 200 − 40.9666 = 159.0334 grads.
                 alphaAB = 200 - alphaT;
             }
-            else if (dxab < 0 && dyab < 0)
+            else if (dxab <= 0 && dyab <= 0)
             {
                 alphaAB = 200 + alphaT;
             }
