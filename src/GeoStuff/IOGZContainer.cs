@@ -98,11 +98,11 @@ namespace GeoStuff
             {
                 // With the invariant culture only a decimal point is accepted, as the error
                 // message says.
-                calculator.alphaAB = Double.Parse(alphaABField.Text, CultureInfo.InvariantCulture);
-                calculator.sab = Double.Parse(sabField.Text, CultureInfo.InvariantCulture);
+                calculator.alphaAB = Double.Parse(alphaABField.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
+                calculator.sab = Double.Parse(sabField.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
 
-                calculator.ya = Double.Parse(yaField.Text, CultureInfo.InvariantCulture);
-                calculator.xa = Double.Parse(xaField.Text, CultureInfo.InvariantCulture);
+                calculator.ya = Double.Parse(yaField.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
+                calculator.xa = Double.Parse(xaField.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
             }
             catch (Exception ex)
             {
