@@ -252,8 +252,8 @@ namespace GeoStuff
             // Grads are converted to radians with π/200 before calling Sin and Cos.
             double sinAlfa = Math.Sin(alphaAB * (Math.PI / 200));
             // sab1 and sab2 compute the distance two ways, from dy/sin and from dx/cos, so the two
-            // results can be checked against each other. A zero sine or cosine, which happens on
-            // the axis directions, makes that one value infinite or NaN.
+            // results can be checked against each other. On the axis directions the sine or the
+            // cosine is (nearly) zero, so that one value comes out as 0 or NaN, not the distance.
             sab1 = dyab / sinAlfa;
 
             double cosAlfa = Math.Cos(alphaAB * (Math.PI / 200));
