@@ -184,10 +184,10 @@ namespace GeoStuff
             // When dxab is 0 this divides by zero and gives infinity, or NaN when both differences
             // are 0. The formatted table then shows those values.
             tgAlphaT = Math.Abs(dyab/dxab);
-            // 63.66197723675813 is 200/π and converts radians to grads. For dy = 30, dx = 40,
-            // atan(0.75) = 0.6435 rad, which gives 40.9666 grads. The result always lies in
-            // 0..100, so quadrantAT always comes out as 1.
-            alphaT = Math.Atan(Math.Abs(dyab) / Math.Abs(dxab)) * 63.66197723675813;
+            // 200/π converts radians to grads. For dy = 30, dx = 40, atan(0.75) = 0.6435 rad,
+            // which gives 40.9666 grads. The result always lies in 0..100, so quadrantAT always
+            // comes out as 1.
+            alphaT = Math.Atan(Math.Abs(dyab) / Math.Abs(dxab)) * (200 / Math.PI);
             if (alphaT >= 0 && alphaT <= 100)
             {
                 quadrantAT = 1;
@@ -244,8 +244,7 @@ namespace GeoStuff
             }
             // часть втора 
             tg_at_p_50 = Math.Abs((dxab + dyab) / (dxab - dyab));
-            // 6366197723675813e-14 is the same 200/π factor written in a different form.
-            at_p_50 = Math.Atan(tg_at_p_50) * (6366197723675813e-14);
+            at_p_50 = Math.Atan(tg_at_p_50) * (200 / Math.PI);
             // Wraps the value back into 0..400. For example, a bearing of 380 gives 30, not 430.
             aab_p50 = alphaAB + 50 > 400 ? (alphaAB + 50 - 400) : (alphaAB + 50);
 
