@@ -33,26 +33,26 @@ public static class Util
         const int c_PeHeaderOffset = 60;
         const int c_LinkerTimestampOffset = 8;
 
-        byte[] b = new byte[2048];
-        System.IO.FileStream s = null;
+        byte[] buffer = new byte[2048];
+        FileStream stream = null;
 
         try
         {
-            s = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            stream = new FileStream(path, FileMode.Open, FileAccess.Read);
             // Only the first 2048 bytes are read, so the header offset found at byte 60 plus 8
             // must fall inside that buffer, or BitConverter throws.
-            s.Read(b, 0, 2048);
+            stream.Read(buffer, 0, 2048);
         }
         finally
         {
-            if (s != null)
+            if (stream != null)
             {
-                s.Close();
+                stream.Close();
             }
         }
 
-        int i = System.BitConverter.ToInt32(b, c_PeHeaderOffset);
-        int secondsSince1970 = System.BitConverter.ToInt32(b, i + c_LinkerTimestampOffset);
+        int peHeaderStart = BitConverter.ToInt32(buffer, c_PeHeaderOffset);
+        int secondsSince1970 = BitConverter.ToInt32(buffer, peHeaderStart + c_LinkerTimestampOffset);
         DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
         // The timestamp is seconds since 1970-01-01 UTC.
