@@ -17,10 +17,10 @@ namespace GeoStuff
         private void AboutDialog_Load(object sender, EventArgs e)
         {            
             string version;
-            System.Version appVersion = Assembly.GetExecutingAssembly().GetName().Version;
+            Version appVersion = Assembly.GetExecutingAssembly().GetName().Version;
             // A network-deployed run shows the deployment version in four parts instead of the
             // assembly version.
-            if (System.Deployment.Application.ApplicationDeployment.IsNetworkDeployed)
+            if (ApplicationDeployment.IsNetworkDeployed)
             {
                 version = ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString(4);
             }
@@ -32,7 +32,7 @@ namespace GeoStuff
             string name = Assembly.GetExecutingAssembly().GetName().Name;
             
             // The date shown comes from the executing assembly, not from the deployment.
-            DateTime linkerTime = Util.GetLinkerTime(Assembly.GetExecutingAssembly(), null);
+            DateTime linkerTime = Assembly.GetExecutingAssembly().GetLinkerTime();
             // Month and day are zero-padded, so month 3 shows as 03.
             versionLabel.Text = String.Format("{0} ({1}-{2:00}-{3:00})",
                 version, linkerTime.Year, linkerTime.Month, linkerTime.Day);
