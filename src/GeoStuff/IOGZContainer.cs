@@ -104,7 +104,7 @@ namespace GeoStuff
                 calculator.ya = Double.Parse(yaField.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
                 calculator.xa = Double.Parse(xaField.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show(this, "Грешно въведени стойности!\nПолетата приемат цифри, разделени с десетична точка.", "Грешка!",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
